@@ -149,10 +149,7 @@ namespace Scancraft
         {
             FolderBrowserDialog dialog = new FolderBrowserDialog
             {
-                ShowPinnedPlaces = true,
-                ShowHiddenFiles = false,
                 ShowNewFolderButton = true,
-                UseDescriptionForTitle = true,
                 Description = "Set Audio Recording Folder"
             };
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -203,11 +200,13 @@ namespace Scancraft
             }
         }
 
+        // Mono raises SelectionChanged while Rows.Add still has the new row's cells empty, so the
+        // menu texts read the cell values with ?.
         private void UpdateJumpToMenuTextForHitListMenu()
         {
             if (dgHitList.CurrentRow != null)
             {
-                mnuChannelHitJumpTo.Text = "Jump To " + dgHitList.CurrentRow.Cells[3].Value.ToString() + "MHz";
+                mnuChannelHitJumpTo.Text = "Jump To " + dgHitList.CurrentRow.Cells[3].Value?.ToString() + "MHz";
             }
         }
 
@@ -215,7 +214,7 @@ namespace Scancraft
         {
             if (dgHitList.CurrentRow != null)
             {
-                mnuRecordThisChannel.Text = "Record " + dgHitList.CurrentRow.Cells[2].Value.ToString();
+                mnuRecordThisChannel.Text = "Record " + dgHitList.CurrentRow.Cells[2].Value?.ToString();
             }
         }
 
@@ -223,7 +222,7 @@ namespace Scancraft
         {
             if (dgChannelList.CurrentRow != null)
             {
-                mnuChannelListRecordThisChannel.Text = "Record " + dgChannelList.CurrentRow.Cells[2].Value.ToString();
+                mnuChannelListRecordThisChannel.Text = "Record " + dgChannelList.CurrentRow.Cells[2].Value?.ToString();
             }
         }
 
@@ -231,7 +230,7 @@ namespace Scancraft
         {
             if (dgChannelList.CurrentRow != null)
             {
-                mnuChannelListJumpTo.Text = "Jump To " + dgChannelList.CurrentRow.Cells[3].Value.ToString() + "MHz";
+                mnuChannelListJumpTo.Text = "Jump To " + dgChannelList.CurrentRow.Cells[3].Value?.ToString() + "MHz";
             }
         }
 
@@ -277,7 +276,7 @@ namespace Scancraft
                 JObject terms = JObject.Parse(File.ReadAllText(path));
                 tvRadio.BeginUpdate();
                 tvRadio.Nodes.Clear();
-                AddRadioTermNodes(terms, tvRadio.Nodes);
+                ConvertJObject(terms, tvRadio.Nodes);
                 tvRadio.EndUpdate();
                 tvRadio.CollapseAll();
             }
@@ -300,7 +299,7 @@ namespace Scancraft
                 JObject terms = JObject.Parse(File.ReadAllText(path));
                 tvAircraft.BeginUpdate();
                 tvAircraft.Nodes.Clear();
-                AddAircraftTermNodes(terms, tvAircraft.Nodes);
+                ConvertJObject(terms, tvAircraft.Nodes);
                 tvAircraft.EndUpdate();
                 tvAircraft.CollapseAll();
             }
@@ -323,7 +322,7 @@ namespace Scancraft
                 JObject terms = JObject.Parse(File.ReadAllText(path));
                 tvMarine.BeginUpdate();
                 tvMarine.Nodes.Clear();
-                AddMarineTermNodes(terms, tvMarine.Nodes);
+                ConvertJObject(terms, tvMarine.Nodes);
                 tvMarine.EndUpdate();
                 tvMarine.CollapseAll();
             }

@@ -1,12 +1,9 @@
 using System.Text;
 using NAudio.Wave;
 using System.Media;
-using Scancraft.API;
 using Scancraft.Models;
 using Scancraft.Services;
-using Scancraft.Forms;
 using Timer = System.Windows.Forms.Timer;
-using ScintillaNET;
 using System.Configuration;
 using Newtonsoft.Json;
 using System.ComponentModel;
@@ -115,7 +112,7 @@ namespace Scancraft
             // user input, and no other command should reach the port while the scanner is in
             // program mode.
             UiControlsAvailable(false);
-            TogglePolling(available: false, updateFlagOnly: false);
+            TogglePolling(false, false);
             Application.DoEvents();
 
             spProgress.Minimum = 0;
@@ -157,7 +154,7 @@ namespace Scancraft
 
             spProgress.Value = 0;
 
-            TogglePolling(available: true, updateFlagOnly: true);
+            TogglePolling(true, true);
             Scan();
             ShowStatus("Ready");
             // Enabling all controls also enables the stop-recording button. The next lines must
@@ -252,8 +249,6 @@ namespace Scancraft
                 CheckPathExists = true,
                 Filter = "Session Stats|*.txt",
                 OverwritePrompt = true,
-                ShowHiddenFiles = false,
-                ExpandedMode = true,
                 FileName = FileService.GenerateFileName("session-stats.txt")
             };
 
@@ -314,8 +309,6 @@ namespace Scancraft
                 CheckPathExists = true,
                 Filter = "Channel Data|*.txt",
                 OverwritePrompt = true,
-                ShowHiddenFiles = false,
-                ExpandedMode = true,
                 FileName = FileService.GenerateFileName("channel-hits.txt")
             };
 
@@ -384,21 +377,21 @@ namespace Scancraft
         {
             try
             {
-                // Banks are runs of 50 channels: "007" maps to 1, 250 to 6 and 499 to 10. Channel
-                // 0, channels 500 and up, text that is not a number, and values outside the Int16
-                // range all give "Unknown".
+                // Banks are runs of 50 channels: "007" and 50 map to 1, 250 to 5 and 500 to 10.
+                // Channel 0, channels above 500, text that is not a number, and values outside the
+                // Int16 range all give "Unknown".
                 int bank = Convert.ToInt16(channelNo);
 
-                if (bank > 0 && bank < 50) { return "1"; }
-                if (bank >= 50 && bank < 100) { return "2"; }
-                if (bank >= 100 && bank < 150) { return "3"; }
-                if (bank >= 150 && bank < 200) { return "4"; }
-                if (bank >= 200 && bank < 250) { return "5"; }
-                if (bank >= 250 && bank < 300) { return "6"; }
-                if (bank >= 300 && bank < 350) { return "7"; }
-                if (bank >= 350 && bank < 400) { return "8"; }
-                if (bank >= 400 && bank < 450) { return "9"; }
-                if (bank >= 450 && bank < 500) { return "10"; }
+                if (bank > 0 && bank <= 50) { return "1"; }
+                if (bank > 50 && bank <= 100) { return "2"; }
+                if (bank > 100 && bank <= 150) { return "3"; }
+                if (bank > 150 && bank <= 200) { return "4"; }
+                if (bank > 200 && bank <= 250) { return "5"; }
+                if (bank > 250 && bank <= 300) { return "6"; }
+                if (bank > 300 && bank <= 350) { return "7"; }
+                if (bank > 350 && bank <= 400) { return "8"; }
+                if (bank > 400 && bank <= 450) { return "9"; }
+                if (bank > 450 && bank <= 500) { return "10"; }
 
                 return "Unknown";
             }
@@ -680,7 +673,7 @@ namespace Scancraft
             // before the Sort below moves it.
             if (autoHighlight)
             {
-                dgHitList.Rows[dgHitList.Rows.Count - 1].DefaultCellStyle.BackColor = Color.RebeccaPurple;
+                dgHitList.Rows[dgHitList.Rows.Count - 1].DefaultCellStyle.BackColor = Color.FromArgb(102, 51, 153);
                 dgHitList.Rows[dgHitList.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.White;
             }
 
@@ -712,14 +705,14 @@ namespace Scancraft
                 // Row colour doubles as state here. RebeccaPurple marks a highlighted row and
                 // DarkRed marks the auto-hold row, and the code tests those colours to decide what
                 // to toggle or reset.
-                if (dgHitList.CurrentRow!.DefaultCellStyle.BackColor == Color.RebeccaPurple)
+                if (dgHitList.CurrentRow!.DefaultCellStyle.BackColor == Color.FromArgb(102, 51, 153))
                 {
                     dgHitList.CurrentRow.DefaultCellStyle.BackColor = Color.White;
                     dgHitList.CurrentRow.DefaultCellStyle.ForeColor = Color.Black;
                 }
                 else
                 {
-                    dgHitList.CurrentRow.DefaultCellStyle.BackColor = Color.RebeccaPurple;
+                    dgHitList.CurrentRow.DefaultCellStyle.BackColor = Color.FromArgb(102, 51, 153);
                     dgHitList.CurrentRow.DefaultCellStyle.ForeColor = Color.White;
                 }
             }
@@ -768,7 +761,7 @@ namespace Scancraft
                 // match used for auto-highlight. The reset above also clears the DarkRed hold row.
                 if (string.Equals(row.Cells[2].Value?.ToString(), alphaTag, StringComparison.OrdinalIgnoreCase))
                 {
-                    dgHitList.Rows[row.Index].DefaultCellStyle.BackColor = Color.RebeccaPurple;
+                    dgHitList.Rows[row.Index].DefaultCellStyle.BackColor = Color.FromArgb(102, 51, 153);
                     dgHitList.Rows[row.Index].DefaultCellStyle.ForeColor = Color.White;
                 }
             }

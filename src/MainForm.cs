@@ -43,6 +43,23 @@ namespace Scancraft
         private string ComPort = "COM6";
         private string LastResponse = "";
         private string ScannerModel = "Unknown";
+        private SerialPort SerialPort;
+        private bool IsConnected;
+        private bool ChannelsRead;
+        private bool SettingsLoaded;
+        private bool EulaAccepted;
+        private bool IsReceivingSignal;
+        private bool HoldScanAfterReceiveEnds;
+        private string _lastHeldChannel;
+        private int MinSignalStrengthPercentageForHold;
+
+        // Audio recording
+        private WaveInEvent waveIn;
+        private WaveFileWriter writer;
+        private bool IsRecording;
+        private bool IsRecordingPaused;
+        private bool SplitRecordingIntoShorterLengths;
+        private int silenceDurationMs;
 
         // Services
         private ChannelSkipDbService ChannelSkipDbService = new ChannelSkipDbService();
@@ -603,6 +620,7 @@ namespace Scancraft
             LoadSkipChannels();
         }
 
+#if !NOT_WINDOWS
         protected override void OnDpiChanged(DpiChangedEventArgs e)
         {
             base.OnDpiChanged(e);
@@ -610,6 +628,7 @@ namespace Scancraft
             // moving from a 100% to a 150% display.
             Scale(new SizeF(e.DeviceDpiNew / (float)e.DeviceDpiOld, e.DeviceDpiNew / (float)e.DeviceDpiOld));
         }
+#endif
 
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -648,9 +667,10 @@ namespace Scancraft
 
         private void LoadSkipChannels()
         {
-            // Only the grid is cleared, not SkipChannels, so each reload adds the same channel
-            // numbers to that list again and duplicates pile up.
+            // The grid and SkipChannels are both rebuilt from the database, so a channel removed
+            // there is no longer passed over while scanning.
             dgLockouts.Rows.Clear();
+            SkipChannels.Clear();
 
             // Load permanently skipped channels
             List<ChannelModel> channelModel = ChannelSkipDbService.GetAllChannels();
@@ -872,8 +892,6 @@ namespace Scancraft
                     CheckPathExists = true,
                     Filter = "Scanner Backups|*.zip",
                     OverwritePrompt = true,
-                    ShowHiddenFiles = false,
-                    ExpandedMode = true,
                     FileName = FileService.GenerateFileName("full-backup.zip")
                 };
 

@@ -1,0 +1,8 @@
+namespace Scancraft.Enum
+{
+    public enum ChartType
+    {
+        Bar,
+        Pie
+    }
+}

@@ -1,0 +1,8 @@
+namespace Scancraft.Models
+{
+    public class MapLocationModel
+    {
+        public string Name { get; set; }
+        public string Url { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Scancraft.Services
+{
+    public static class ApplicationInfo
+    {
+        public static string Version()
+        {
+            return typeof(ApplicationInfo).Assembly.GetName().Version.ToString();
+        }
+    }
+}
