@@ -690,6 +690,11 @@ namespace Scancraft
                     return;
                 }
                 SaveSetting("EulaAccepted", EulaAccepted.ToString());
+#if NOT_WINDOWS
+                // Mono raises Shown, which starts the scanner and polling, before Load reaches this
+                // check, so the polling stopped for the dialog is resumed here.
+                TogglePolling(IsConnected, IsConnected);
+#endif
             }
         }
 

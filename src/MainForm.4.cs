@@ -60,6 +60,9 @@ namespace Scancraft
             txtAudioRecordingPath.Text = AudioPath;
 
             SettingsLoaded = true;
+            // The saved minimum signal index was set above while its handler still skipped, so the
+            // threshold it stands for is applied now.
+            SetSignalMinHoldPercentage();
         }
 
         private void OpenSkippedChannelManager()

@@ -27,7 +27,7 @@ namespace ScannerStandIn
     internal class Scanner
     {
         // GLG polls a transmission stays on the air with the squelch open.
-        private const int TransmissionPolls = 6;
+        private const int TransmissionPolls = 10;
 
         private readonly Channel[] channels = new Channel[501];
         private readonly Queue<int[]> activity = new Queue<int[]>();
@@ -78,7 +78,7 @@ namespace ScannerStandIn
                 case "PRG": programMode = true; return "PRG,OK";
                 case "EPG": programMode = false; return "EPG,OK";
                 case "CIN": return programMode ? ChannelInfo(fields) : "ERR";
-                case "BLT": if (!programMode || fields.Length < 2) { return "ERR"; } backlight = fields[1]; return "BLT,OK";
+                case "BLT": return programMode ? Backlight(fields) : "ERR";
                 case "QSH": return QuickSearchHold(fields);
                 case "POF": PoweredOff = true; return "POF,OK";
             }
@@ -88,6 +88,17 @@ namespace ScannerStandIn
                 return Level(command);
             }
             return "ERR";
+        }
+
+        // "BLT" reads the backlight setting and "BLT,xx" sets it.
+        private string Backlight(string[] fields)
+        {
+            if (fields.Length < 2)
+            {
+                return "BLT," + backlight;
+            }
+            backlight = fields[1];
+            return "BLT,OK";
         }
 
         private string Level(string command)
