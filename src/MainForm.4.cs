@@ -277,6 +277,9 @@ namespace Scancraft
                 tmrRecordingLength.Enabled = false;
                 StopRecording();
                 Thread.Sleep(1000);
+                // Runs the stopped recording's RecordingStopped handlers, which close its file, before
+                // StartRecording replaces the writer they dispose.
+                Application.DoEvents();
                 StartRecording();
                 tmrRecordingLength.Enabled = true;
             }

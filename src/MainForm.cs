@@ -387,7 +387,12 @@ namespace Scancraft
             // Check Boxes
             ckAutoHoldOnRx.CheckedChanged += (obj, args) =>
             {
-                ToggleScanHoldAfterRx();
+                // Only a click on the box itself toggles; the toggle setting the box from the flag
+                // raises this event again, and toggling then would recurse without end.
+                if (ckAutoHoldOnRx.Checked != HoldScanAfterReceiveEnds)
+                {
+                    ToggleScanHoldAfterRx();
+                }
             };
 
             // Combo boxes

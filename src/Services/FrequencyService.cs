@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using System.Linq;
 
@@ -50,7 +51,7 @@ namespace Scancraft.Services
             {
                 mhz = 0;
             }
-            return decimal.Round(mhz * 10000).ToString("00000000", CultureInfo.InvariantCulture);
+            return decimal.Round(mhz * 10000, MidpointRounding.AwayFromZero).ToString("00000000", CultureInfo.InvariantCulture);
         }
 
         public string GetFrequencyRange(double mhz)

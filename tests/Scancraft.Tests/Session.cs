@@ -257,14 +257,12 @@ namespace Scancraft.Tests
                 }
                 string message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form) as string;
                 Dialogs.Add(form.Text + (message == null ? "" : ": " + message));
-                if (Answers.TryGetValue(form.Text, out Action<Form> answer))
+                if (!Answers.TryGetValue(form.Text, out Action<Form> answer))
                 {
-                    answer(form);
+                    answer = Click(form is EulaForm ? "Accept" : "OK", "No", "Cancel");
                 }
-                else
-                {
-                    Click(form is EulaForm ? "Accept" : "OK", "No", "Cancel")(form);
-                }
+                // Answered after this tick, so a dialog that the answer opens is answered in turn.
+                form.BeginInvoke(new Action(() => answer(form)));
             }
         }
 
