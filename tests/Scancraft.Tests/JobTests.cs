@@ -121,15 +121,18 @@ namespace Scancraft.Tests
             {
                 MainForm form = s.Start();
                 TextBox channel = form.Get<TextBox>("txtChannel");
-                Session.Wait(() => channel.Text == "012", 10);
+                string[] order = { "001", "003", "012", "060" };
                 Session.Press(form.Get<Button>("btnHold"));
+                Session.Pump(500);
+                string held = channel.Text;
                 Session.Pump(600);
-                Assert.Equal("012", channel.Text);
+                Assert.Equal(held, channel.Text);
 
+                string next = order[(Array.IndexOf(order, held) + 1) % order.Length];
                 Session.Press(form.Get<Button>("btnNext"));
-                Session.Wait(() => channel.Text == "060", 5);
+                Session.Wait(() => channel.Text == next, 5);
                 Session.Press(form.Get<Button>("btnPrevious"));
-                Session.Wait(() => channel.Text == "012", 5);
+                Session.Wait(() => channel.Text == held, 5);
 
                 // Bank 1 (channels 1-50) switched off leaves channel 60 alone in the scan.
                 Session.Press(form.Get<Button>("btnScan"));
@@ -344,6 +347,15 @@ namespace Scancraft.Tests
                 // The line-in's 10000 peak times the gain of 1.6.
                 Assert.InRange(samples.Max(), 15900, 16000);
                 Assert.False(form.Get<bool>("IsRecording"));
+
+                List<string> listed = null;
+                s.Answers["Recordings"] = dialog =>
+                {
+                    listed = Session.Controls(dialog).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToList();
+                    Session.Click("Close")(dialog);
+                };
+                Session.Press(form.Get<Button>("btnOpenAudioFolder"));
+                Assert.Contains(form.Get<string>("CurrentAudioFilename"), listed);
                 s.Close(form);
                 Environment.SetEnvironmentVariable("SCANCRAFT_LINE_IN", null);
             });

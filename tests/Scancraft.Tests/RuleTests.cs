@@ -298,6 +298,48 @@ namespace Scancraft.Tests
         }
 
         [Fact]
+        public void RecordingOneChannelWritesNothingWhileTheScannerIsElsewhere()
+        {
+            Session.Run(s =>
+            {
+                Environment.SetEnvironmentVariable("SCANCRAFT_LINE_IN", Tone.Write(Path.Combine(s.Folder, "line-in.wav"), 16000, 10000));
+                MainForm form = s.Start();
+                DataGridView hits = form.Get<DataGridView>("dgHitList");
+                TextBox channel = form.Get<TextBox>("txtChannel");
+                Session.Wait(() => hits.Rows.Count == 1, 10);
+                Session.Press(form.Get<Button>("btnHold"));
+                Session.Pump(500);
+                if (channel.Text == "003")
+                {
+                    Session.Press(form.Get<Button>("btnNext"));
+                    Session.Wait(() => channel.Text == "012", 5);
+                }
+
+                hits.CurrentCell = hits.Rows[0].Cells[1];
+                form.Get<ToolStripMenuItem>("mnuRecordThisChannel").PerformClick();
+                Assert.Equal("003", form.Get<ComboBox>("cboRecordChannel").SelectedItem);
+                Session.Pump(1000);
+                Assert.Equal("Record: HEATHROW TWR (003)", form.Get<ToolStripStatusLabel>("slRecStatus").Text);
+                Assert.True(form.Get<bool>("IsRecordingPaused"));
+                Assert.Equal(0, form.Get<WaveFileWriter>("writer").Length);
+
+                // Back on channel 3 the line-in is written.
+                while (channel.Text != "003")
+                {
+                    string before = channel.Text;
+                    Session.Press(form.Get<Button>("btnPrevious"));
+                    Session.Wait(() => channel.Text != before, 5);
+                }
+                Session.Wait(() => form.Get<WaveFileWriter>("writer").Length > 0, 5);
+                Session.Press(form.Get<Button>("btnStopRecordAudio"));
+                Session.Wait(() => form.Get<WaveFileWriter>("writer") == null, 5);
+                Environment.SetEnvironmentVariable("SCANCRAFT_LINE_IN", null);
+                Assert.Equal("ALL", form.Get<string>("SelectedRecordChannelNumber"));
+                s.Close(form);
+            }, activity: "3,420");
+        }
+
+        [Fact]
         public void SplitRecordingClosesOneFileAndGoesOnInTheNext()
         {
             Session.Run(s =>

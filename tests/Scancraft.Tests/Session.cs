@@ -2,6 +2,7 @@ using System.Collections.Concurrent;
 using System.Configuration;
 using System.Diagnostics;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -214,7 +215,7 @@ namespace Scancraft.Tests
         }
 
         /// <summary>Pumps messages until done is true; fails after the given seconds unless told not to.</summary>
-        public static void Wait(Func<bool> done, int seconds, bool throwOnTimeout = true)
+        public static void Wait(Func<bool> done, int seconds, bool throwOnTimeout = true, [CallerLineNumber] int line = 0)
         {
             var watch = Stopwatch.StartNew();
             while (!done())
@@ -225,7 +226,7 @@ namespace Scancraft.Tests
                     {
                         return;
                     }
-                    throw new TimeoutException("Condition not met in " + seconds + " s");
+                    throw new TimeoutException($"Condition at line {line} not met in {seconds} s");
                 }
                 Application.DoEvents();
                 Thread.Sleep(10);

@@ -5,12 +5,12 @@ namespace Scancraft.Tests
     /// <summary>WAV files for the line-in stand-in, and reading recordings back.</summary>
     internal static class Tone
     {
-        /// <summary>Two seconds of a 440 Hz sine of the given peak, 16-bit mono.</summary>
+        /// <summary>Ten seconds of a 440 Hz sine of the given peak, 16-bit mono.</summary>
         public static string Write(string path, int sampleRate, short peak)
         {
             using (var writer = new WaveFileWriter(path, new WaveFormat(sampleRate, 16, 1)))
             {
-                for (int i = 0; i < sampleRate * 2; i++)
+                for (int i = 0; i < sampleRate * 10; i++)
                 {
                     writer.WriteSample((float)(peak / 32768.0 * Math.Sin(2 * Math.PI * 440 * i / sampleRate)));
                 }
