@@ -447,7 +447,9 @@ namespace Scancraft.Tests
                 form.Get<ComboBox>("cboSampleRate").SelectedIndex = 3;
                 form.Get<ComboBox>("cboBitDepth").SelectedIndex = 0;
                 form.Get<CheckBox>("ckSplitRecordingToShorterLengths").Call("OnClick", EventArgs.Empty);
-                string audioPath = form.Get<string>("AudioPath");
+                string folder = Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), Path.GetFileName(s.Folder))).FullName;
+                s.Answers["Browse For Folder"] = Session.ChooseFolder(folder);
+                Session.Press(form.Get<Button>("btnAudioRecordingPath"));
                 s.Close(form);
 
                 form = s.Start();
@@ -461,7 +463,9 @@ namespace Scancraft.Tests
                 Assert.Equal(3, form.Get<ComboBox>("cboSampleRate").SelectedIndex);
                 Assert.Equal(0, form.Get<ComboBox>("cboBitDepth").SelectedIndex);
                 Assert.True(form.Get<bool>("SplitRecordingIntoShorterLengths"));
-                Assert.Equal(audioPath, form.Get<string>("AudioPath"));
+                Assert.Equal(folder, form.Get<string>("AudioPath"));
+                Assert.Equal(folder, form.Get<TextBox>("txtAudioRecordingPath").Text);
+                Directory.Delete(folder);
                 Assert.Equal(0, form.Get<ComboBox>("cboPort").SelectedIndex);
                 s.Close(form);
             });

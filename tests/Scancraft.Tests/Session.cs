@@ -305,6 +305,17 @@ namespace Scancraft.Tests
             };
         }
 
+        /// <summary>Answers a folder dialog with a folder of the desktop, where it opens.</summary>
+        public static Action<Form> ChooseFolder(string path)
+        {
+            return form =>
+            {
+                TreeView tree = Controls(form).OfType<TreeView>().Single();
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (n.Tag as string) == path);
+                Click("OK")(form);
+            };
+        }
+
         public static IEnumerable<Control> Controls(Control parent)
         {
             foreach (Control child in parent.Controls)
