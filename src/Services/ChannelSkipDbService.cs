@@ -13,25 +13,8 @@ namespace Scancraft.Services
 
         public List<ChannelModel> GetAllChannels()
         {
-            var channels = new List<ChannelModel>();
-            using (SqliteConnection connection = ScancraftDatabase.Open(CreateTable))
-            using (SqliteCommand command = connection.CreateCommand())
-            {
-                command.CommandText = "SELECT ChannelNumber, ChannelName, Frequency FROM SkippedChannels ORDER BY ChannelNumber";
-                using (SqliteDataReader reader = command.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        channels.Add(new ChannelModel
-                        {
-                            ChannelNumber = reader.GetInt32(0),
-                            ChannelName = reader.GetString(1),
-                            Frequency = reader.GetString(2)
-                        });
-                    }
-                }
-            }
-            return channels;
+            return ScancraftDatabase.Query(CreateTable, "SELECT ChannelNumber, ChannelName, Frequency FROM SkippedChannels ORDER BY ChannelNumber",
+                reader => new ChannelModel { ChannelNumber = reader.GetInt32(0), ChannelName = reader.GetString(1), Frequency = reader.GetString(2) });
         }
 
         /// <summary>

@@ -13,20 +13,8 @@ namespace Scancraft.Services
 
         public List<MapLocationModel> GetAllLocations()
         {
-            var locations = new List<MapLocationModel>();
-            using (SqliteConnection connection = ScancraftDatabase.Open(CreateTable))
-            using (SqliteCommand command = connection.CreateCommand())
-            {
-                command.CommandText = "SELECT Name, Url FROM MapLocations ORDER BY Id";
-                using (SqliteDataReader reader = command.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        locations.Add(new MapLocationModel { Name = reader.GetString(0), Url = reader.GetString(1) });
-                    }
-                }
-            }
-            return locations;
+            return ScancraftDatabase.Query(CreateTable, "SELECT Name, Url FROM MapLocations ORDER BY Id",
+                reader => new MapLocationModel { Name = reader.GetString(0), Url = reader.GetString(1) });
         }
 
         /// <summary>

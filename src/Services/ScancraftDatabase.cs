@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using Microsoft.Data.Sqlite;
 
 namespace Scancraft.Services
@@ -16,6 +18,27 @@ namespace Scancraft.Services
             connection.Open();
             Execute(connection, createTableSql);
             return connection;
+        }
+
+        /// <summary>
+        /// Reads every row that the query returns, each made into a T by read.
+        /// </summary>
+        public static List<T> Query<T>(string createTableSql, string sql, Func<SqliteDataReader, T> read)
+        {
+            var rows = new List<T>();
+            using (SqliteConnection connection = Open(createTableSql))
+            using (SqliteCommand command = connection.CreateCommand())
+            {
+                command.CommandText = sql;
+                using (SqliteDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        rows.Add(read(reader));
+                    }
+                }
+            }
+            return rows;
         }
 
         /// <summary>
