@@ -212,6 +212,9 @@ namespace Scancraft.Tests
             }
             Environment.CurrentDirectory = Path.GetTempPath();
             Directory.Delete(Folder, true);
+            // Finalizers free the test's GDI+ objects now, not while the next test draws.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         /// <summary>Pumps messages until done is true; fails after the given seconds unless told not to.</summary>
