@@ -110,7 +110,7 @@ namespace Scancraft
             }
         }
 
-        private void HighlightSelectedTransmissions()
+        private void HighlightSelectedTransmissions(DataGridView dg)
         {
             if (!ChannelsRead)
             {
@@ -118,15 +118,16 @@ namespace Scancraft
             }
             try
             {
-                // Selects the first row and highlights every row that shares its channel name.
-                // Errors are ignored.
-                if (dgHitList.CurrentRow == null || dgHitList.Rows.Count > 0)
+                // Selects the first row of the grid whose menu was used and highlights every hit
+                // that shares the current row's channel name (cell 2 in both grids). Errors are
+                // ignored.
+                if (dg.CurrentRow == null || dg.Rows.Count > 0)
                 {
-                    dgHitList.Rows[0].Selected = true;
-                    if (dgHitList.CurrentRow.Cells[2] != null)
+                    dg.Rows[0].Selected = true;
+                    if (dg.CurrentRow.Cells[2] != null)
                     {
-                        txtAutoHighlightString.Text = dgHitList.CurrentRow.Cells[2].Value.ToString().Trim();
-                        string channelName = dgHitList.CurrentRow.Cells[2].Value.ToString();
+                        txtAutoHighlightString.Text = dg.CurrentRow.Cells[2].Value.ToString().Trim();
+                        string channelName = dg.CurrentRow.Cells[2].Value.ToString();
                         HighlightAllMatchingRows(channelName);
                     }
                 }
@@ -652,10 +653,10 @@ namespace Scancraft
 
         private void Scan()
         {
-            // Clears the hold flag before sending so Hold can engage again later.
+            // Clears the hold flag before sending so Hold can engage again later. Hold after
+            // receive stays as the user set it.
             Config.IsHolding = false;
             TogglePolling(true, true);
-            HoldScanAfterReceiveEnds = false;
             SendCommand("KEY,S,P");
             Application.DoEvents();
         }
@@ -760,6 +761,8 @@ namespace Scancraft
             TogglePolling(false, false);
             ClosePort();
             SendCommand("POF");
+            // Close raises FormClosing, which does not ask again.
+            PoweredOff = true;
             Close();
         }
 

@@ -293,7 +293,7 @@ namespace Scancraft
         private void ExportChannelHits()
         {
             bool exportExtraData = false;
-            if (dgChannelList.Rows.Count == 0) { return; }
+            if (dgHitList.Rows.Count == 0) { return; }
 
             DialogResult dg = MessageBox.Show("Do you want to include all additional data (such as squelch, signal, date, time etc.) with this export?", "Export Additional Params", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dg == DialogResult.Yes)
@@ -650,10 +650,10 @@ namespace Scancraft
                 autoHighlight = model.Name.Trim().ToUpper().Contains(txtAutoHighlightString.Text.Trim().ToUpper());
             }
 
-            // Once the grid holds ChannelHitLimit rows, the last row is dropped before the new one
-            // is added. The grid is re-sorted newest first at the end of this method, so the last
-            // row is the oldest hit.
-            if (dgHitList.Rows.Count >= ChannelHitLimit)
+            // Rows are dropped from the end until the new one fits ChannelHitLimit, so a lowered
+            // limit is reached at the next hit. The grid is re-sorted newest first at the end of
+            // this method, so the last row is the oldest hit.
+            while (dgHitList.Rows.Count >= ChannelHitLimit)
             {
                 dgHitList.Rows.RemoveAt(dgHitList.Rows.Count - 1);
             }
@@ -757,9 +757,9 @@ namespace Scancraft
             //highlight all rows matching
             foreach (DataGridViewRow row in dgHitList.Rows)
             {
-                // This is an exact, case-insensitive match on the whole name, unlike the substring
-                // match used for auto-highlight. The reset above also clears the DarkRed hold row.
-                if (string.Equals(row.Cells[2].Value?.ToString(), alphaTag, StringComparison.OrdinalIgnoreCase))
+                // A case-insensitive substring of the name, as new rows are matched in
+                // AddRowToHitListGrid. The reset above also clears the DarkRed hold row.
+                if (alphaTag.Trim().Length > 0 && (row.Cells[2].Value?.ToString() ?? "").Trim().ToUpper().Contains(alphaTag.Trim().ToUpper()))
                 {
                     dgHitList.Rows[row.Index].DefaultCellStyle.BackColor = Color.FromArgb(102, 51, 153);
                     dgHitList.Rows[row.Index].DefaultCellStyle.ForeColor = Color.White;

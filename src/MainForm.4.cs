@@ -37,12 +37,12 @@ namespace Scancraft
             cboLogHitSignalPercentage.SelectedIndex = Convert.ToInt16(ConfigurationManager.AppSettings["LogHitSignalPercentageIndex"]);
             ckSplitRecordingToShorterLengths.Click += (obj, args) => SetSplitRecordingState();
 
-            // These indexes are replaced by the saved ones below. A missing key converts to 0 and
-            // selects the first entry.
+            // These indexes are replaced by the saved ones below. A missing key leaves these
+            // defaults, 16000 Hz and 16-bit.
             cboSampleRate.SelectedIndex = 2;
             cboBitDepth.SelectedIndex = 1;
-            cboSampleRate.SelectedIndex = Convert.ToInt16(ConfigurationManager.AppSettings["AudioRecordingSampleRateIndex"]);
-            cboBitDepth.SelectedIndex = Convert.ToInt16(ConfigurationManager.AppSettings["AudioRecordingBitDepthIndex"]);
+            cboSampleRate.SelectedIndex = Convert.ToInt16(ConfigurationManager.AppSettings["AudioRecordingSampleRateIndex"] ?? "2");
+            cboBitDepth.SelectedIndex = Convert.ToInt16(ConfigurationManager.AppSettings["AudioRecordingBitDepthIndex"] ?? "1");
             // A missing key leaves splitting off.
             ckSplitRecordingToShorterLengths.Checked = ConfigurationManager.AppSettings["SplitRecordingToShorterLengths"] == null ? false : Convert.ToBoolean(ConfigurationManager.AppSettings["SplitRecordingToShorterLengths"]);
             SplitRecordingIntoShorterLengths = ckSplitRecordingToShorterLengths.Checked;
@@ -109,7 +109,7 @@ namespace Scancraft
 
             waveIn = new WaveInEvent();
             waveIn.DeviceNumber = 0;
-            // Mono capture. The silence check and gain step read 2-byte samples.
+            // Mono capture. The silence check and gain step read samples at this bit depth.
             waveIn.WaveFormat = new WaveFormat(sampleRate, bitDepth, 1); //1 is for MONO
             var filename = FileService.GenerateRecordingFileName();
             CurrentAudioFilename = filename;
@@ -173,17 +173,18 @@ namespace Scancraft
         }
 
         /// <summary>
-        /// Changes the buffer in place, treating it as 16-bit little-endian sample pairs. Results
-        /// are clamped, so a sample of 20000 with a gain of 2 gives 32767, not a wrapped negative
-        /// value.
+        /// Changes the buffer in place, treating it as 16-bit little-endian sample pairs, or as
+        /// unsigned 8-bit samples centred on 128 in an 8-bit recording. Results are clamped, so a
+        /// sample of 20000 with a gain of 2 gives 32767, not a wrapped negative value.
         /// </summary>
         private void ApplyGain(byte[] buffer, int bytesRecorded, float gain)
         {
-            // Loop through the byte array 2 bytes (16 bits) at a time
-            for (int i = 0; i < bytesRecorded; i += 2)
+            int bytesPerSample = waveIn.WaveFormat.BitsPerSample / 8;
+            // Loop through the byte array a sample at a time
+            for (int i = 0; i < bytesRecorded; i += bytesPerSample)
             {
-                // Combine the two bytes to form a 16-bit sample
-                short sample = (short)(buffer[i] | (buffer[i + 1] << 8));
+                // Combine the bytes to form a 16-bit sample; an 8-bit sample is scaled up to it
+                short sample = ReadSample(buffer, i, bytesPerSample);
                 // Apply the gain
                 float amplifiedSample = sample * gain;
                 // Clip the sample to prevent overflow
@@ -195,8 +196,13 @@ namespace Scancraft
                 {
                     amplifiedSample = short.MinValue;
                 }
-                // Convert back to a short and then split into two bytes
+                // Convert back to a short and then split into two bytes, or one unsigned byte
                 short resultSample = (short)amplifiedSample;
+                if (bytesPerSample == 1)
+                {
+                    buffer[i] = (byte)((resultSample >> 8) + 128);
+                    continue;
+                }
                 buffer[i] = (byte)(resultSample & 0xFF);               // Low byte
                 buffer[i + 1] = (byte)((resultSample >> 8) & 0xFF);    // High byte
             }
@@ -236,9 +242,10 @@ namespace Scancraft
 
         private bool IsSilence(byte[] buffer, int bytesRecorded)
         {
-            for (int i = 0; i < bytesRecorded; i += 2)
+            int bytesPerSample = waveIn.WaveFormat.BitsPerSample / 8;
+            for (int i = 0; i < bytesRecorded; i += bytesPerSample)
             {
-                short sample = BitConverter.ToInt16(buffer, i);
+                short sample = ReadSample(buffer, i, bytesPerSample);
                 // A single sample louder than 2000 (out of 32767) makes the whole buffer
                 // non-silent. A zero-length buffer counts as silence.
                 if (Math.Abs(sample) > 2000)
@@ -248,6 +255,15 @@ namespace Scancraft
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// The sample at index on the 16-bit scale: a signed little-endian pair, or an unsigned
+        /// 8-bit sample (128 is silence) shifted up by 8 bits.
+        /// </summary>
+        private static short ReadSample(byte[] buffer, int index, int bytesPerSample)
+        {
+            return bytesPerSample == 1 ? (short)((buffer[index] - 128) << 8) : BitConverter.ToInt16(buffer, index);
         }
 
         private int GetSampleRate()
@@ -274,12 +290,18 @@ namespace Scancraft
             {
                 // The timer is disabled so it cannot fire again while the file is being swapped.
                 // StartRecording then opens a new file with a freshly generated name.
+                // StopRecording returns to all channels, so a chosen channel is put back for the
+                // next file.
                 tmrRecordingLength.Enabled = false;
+                int recordChannelIndex = cboRecordChannel.SelectedIndex;
+                string recordChannelName = SelectedRecordChannelName;
                 StopRecording();
                 Thread.Sleep(1000);
                 // Runs the stopped recording's RecordingStopped handlers, which close its file, before
                 // StartRecording replaces the writer they dispose.
                 Application.DoEvents();
+                cboRecordChannel.SelectedIndex = recordChannelIndex;
+                SelectedRecordChannelName = recordChannelName;
                 StartRecording();
                 tmrRecordingLength.Enabled = true;
             }
@@ -330,7 +352,10 @@ namespace Scancraft
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            PowerOff();
+            if (!PoweredOff)
+            {
+                PowerOff();
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -50,6 +50,7 @@ namespace Scancraft
         private bool EulaAccepted;
         private bool IsReceivingSignal;
         private bool HoldScanAfterReceiveEnds;
+        private bool PoweredOff;
         private string _lastHeldChannel;
         private int MinSignalStrengthPercentageForHold;
 
@@ -241,12 +242,12 @@ namespace Scancraft
 
             mnuChannelHitsAutoHighlightMatchingTransmissions.Click += (obj, args) =>
             {
-                HighlightSelectedTransmissions();
+                HighlightSelectedTransmissions(dgHitList);
             };
 
             mnuHighlightTransmissions.Click += (obj, args) =>
             {
-                HighlightSelectedTransmissions();
+                HighlightSelectedTransmissions(dgChannelStats);
             };
 
 
@@ -664,7 +665,9 @@ namespace Scancraft
 
         private void Form1_Shown(object sender, EventArgs e)
         {
-            if (IsConnected)
+            // Mono raises Shown again after a declined licence has closed the form; the scanner is
+            // not started then.
+            if (IsConnected && !IsDisposed)
             {
                 StartScanner();
             }
@@ -834,7 +837,7 @@ namespace Scancraft
             if (Directory.Exists(backupFolder))
             {
                 string dtSourcePath = $"{FileService.GetApplicationFolder()}\\Scancraft.db";
-                string ceSourcePath = $"{FileService.GetApplicationFolder()}\\Scancraft.dll.config";
+                string ceSourcePath = $"{FileService.GetApplicationFolder()}\\Scancraft.exe.config";
                 string eulaSourcePath = $"{FileService.GetApplicationFolder()}\\EULA.txt";
                 string termsSourcePath = $"{FileService.GetApplicationFolder()}\\AircraftTerms.json";
                 string marineTermsSourcePath = $"{FileService.GetApplicationFolder()}\\MarineTerms.json";
@@ -851,7 +854,7 @@ namespace Scancraft
                 if (File.Exists(ceSourcePath))
                 {
                     UpdateBackupStatus("Copying application config...", 12, Color.Black);
-                    File.Copy(ceSourcePath, backupFolder + $"\\Scancraft.dll.config", true);
+                    File.Copy(ceSourcePath, backupFolder + $"\\Scancraft.exe.config", true);
                 }
 
                 if (File.Exists(termsSourcePath))

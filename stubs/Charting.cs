@@ -75,10 +75,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
             base.OnPaint(e);
             Graphics g = e.Graphics;
             int top = 10;
-            foreach (Title title in Titles)
+            using (var centred = new StringFormat { Alignment = StringAlignment.Center })
             {
-                g.DrawString(title.Text, Font, Brushes.Black, new RectangleF(0, top, Width, Font.Height + 4), new StringFormat { Alignment = StringAlignment.Center });
-                top += Font.Height + 10;
+                foreach (Title title in Titles)
+                {
+                    g.DrawString(title.Text, Font, Brushes.Black, new RectangleF(0, top, Width, Font.Height + 4), centred);
+                    top += Font.Height + 10;
+                }
             }
 
             foreach (Series series in Series)
@@ -106,7 +109,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 int y = area.Top + i * rowHeight;
                 int barWidth = max <= 0 ? 0 : (int)(area.Width / 2 * point.YValues[0] / max);
                 g.DrawString(point.AxisLabel, Font, Brushes.Black, area.Left, y);
-                g.FillRectangle(new SolidBrush(Palette[i % Palette.Length]), area.Left + area.Width / 2, y, barWidth, Math.Max(1, rowHeight - 6));
+                using (var brush = new SolidBrush(Palette[i % Palette.Length]))
+                {
+                    g.FillRectangle(brush, area.Left + area.Width / 2, y, barWidth, Math.Max(1, rowHeight - 6));
+                }
                 if (series.IsValueShownAsLabel)
                 {
                     g.DrawString(point.YValues[0].ToString(), Font, Brushes.Black, area.Left + area.Width / 2 + barWidth + 4, y);
@@ -124,11 +130,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 DataPoint point = series.Points[i];
                 float sweep = total <= 0 ? 0 : (float)(360 * point.YValues[0] / total);
-                var brush = new SolidBrush(Palette[i % Palette.Length]);
-                g.FillPie(brush, area.Left, area.Top, size, size, start, sweep);
-                start += sweep;
                 int y = area.Top + i * (Font.Height + 6);
-                g.FillRectangle(brush, area.Left + size + 20, y, Font.Height, Font.Height);
+                using (var brush = new SolidBrush(Palette[i % Palette.Length]))
+                {
+                    g.FillPie(brush, area.Left, area.Top, size, size, start, sweep);
+                    g.FillRectangle(brush, area.Left + size + 20, y, Font.Height, Font.Height);
+                }
+                start += sweep;
                 string label = series.IsValueShownAsLabel ? $"{point.AxisLabel}: {point.YValues[0]}" : point.AxisLabel;
                 g.DrawString(label, Font, Brushes.Black, area.Left + size + 26 + Font.Height, y);
             }

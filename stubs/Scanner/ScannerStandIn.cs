@@ -85,6 +85,10 @@ namespace ScannerStandIn
             // Volume and squelch: "VOL" reads, "VOL,n" or the program's "VOL 1, n" sets (likewise SQL).
             if (command.StartsWith("VOL") || command.StartsWith("SQL"))
             {
+                if (command == "VOL")
+                {
+                    MoveOn();
+                }
                 return Level(command);
             }
             return "ERR";
@@ -165,9 +169,11 @@ namespace ScannerStandIn
             return position;
         }
 
-        // While scanning each status poll moves on to the next channel, unless a transmission is
-        // being received; a pending transmission starts when the scanner stands on its channel.
-        private string Status()
+        // While scanning the scan moves on once for each reception poll, as the poll begins (it first
+        // reads the volume), unless a transmission is being received: the poll's STS and GLG, and
+        // the bank poll's STS after it, all tell of one channel. A pending transmission starts when
+        // the scanner stands on its channel.
+        private void MoveOn()
         {
             if (scanning && !Receiving && tunedFrequency == 0)
             {
@@ -178,7 +184,10 @@ namespace ScannerStandIn
                 transmissionRssi = activity.Dequeue()[1];
                 transmissionPollsLeft = TransmissionPolls;
             }
+        }
 
+        private string Status()
+        {
             Channel channel = position > 0 ? channels[position] : new Channel();
             string bank = position > 0 ? $"BANK{(position - 1) / 50 + 1}" : "";
             string line = tunedFrequency > 0 ? $"QSH {MHz(tunedFrequency)}" : $"CH{position:000} {channel.Name}";

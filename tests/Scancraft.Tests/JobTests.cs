@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO.Compression;
 using System.Reflection;
 using System.Windows.Forms;
@@ -123,9 +124,9 @@ namespace Scancraft.Tests
                 TextBox channel = form.Get<TextBox>("txtChannel");
                 string[] order = { "001", "003", "012", "060" };
                 Session.Press(form.Get<Button>("btnHold"));
-                Session.Pump(500);
+                Session.Polls(form, 2);
                 string held = channel.Text;
-                Session.Pump(600);
+                Session.Polls(form, 4);
                 Assert.Equal(held, channel.Text);
 
                 string next = order[(Array.IndexOf(order, held) + 1) % order.Length];
@@ -139,8 +140,15 @@ namespace Scancraft.Tests
                 Session.Press(form.Get<Button>("btnBank1"));
                 Session.Wait(() => channel.Text == "060", 5);
                 var seen = new HashSet<string>();
-                Session.Wait(() => { seen.Add(channel.Text); return seen.Count > 1 || false; }, 1, throwOnTimeout: false);
+                for (int poll = 0; poll < 8; poll++)
+                {
+                    Session.Polls(form, 1);
+                    seen.Add(channel.Text);
+                }
                 Assert.Equal(new[] { "060" }, seen);
+                // All banks start on, as in the scanner, so a first press turns one off.
+                Session.Press(form.Get<Button>("btnBank2"));
+                Assert.Equal(Color.DarkGray, form.Get<Button>("btnBank2").BackColor);
 
                 form.Get<TrackBar>("tbVolumeSlider").Value = 3;
                 form.Get<TrackBar>("tbSquelchSlider").Value = 9;
@@ -221,6 +229,12 @@ namespace Scancraft.Tests
                 Assert.Equal(new[] { "70", "420", "2", "1" }, fields.Skip(10));
                 Assert.Equal(new[] { "ChannelNo,Name,Frequency,Mode,Band,Count", "003,HEATHROW TWR,0118.5000,AM,CIVIL AIRBAND,1" }, File.ReadAllLines(stats));
                 Assert.Contains(s.Dialogs, d => d.StartsWith("Export Successful"));
+
+                // With no hits there is nothing to export, and nothing is asked.
+                s.Answers["Clear Hits"] = Session.Click("Yes");
+                form.Get<ToolStripMenuItem>("mnuChannelHitsClearAll").PerformClick();
+                form.Get<ToolStripMenuItem>("mnuChannelHitsExport").PerformClick();
+                Assert.Equal(2, s.Dialogs.Count(d => d.StartsWith("Export Additional Params")));
                 s.Close(form);
             }, activity: "3,420");
         }
@@ -279,7 +293,7 @@ namespace Scancraft.Tests
                 form.Get<ToolStripMenuItem>("mnuChannelListJumpTo").PerformClick();
 
                 Session.Wait(() => form.Get<TextBox>("txtFrequency").Text == "0156.8000 MHz" && form.Get<TextBox>("txtChannel").Text == "QSH", 5);
-                Session.Pump(500);
+                Session.Polls(form, 4);
                 Assert.Equal("0156.8000 MHz", form.Get<TextBox>("txtFrequency").Text);
                 Assert.Equal("Jump To 0156.8000MHz", form.Get<ToolStripMenuItem>("mnuChannelListJumpTo").Text);
                 s.Close(form);
@@ -331,22 +345,33 @@ namespace Scancraft.Tests
                 string lineIn = Tone.Write(Path.Combine(s.Folder, "line-in.wav"), 16000, 10000);
                 Environment.SetEnvironmentVariable("SCANCRAFT_LINE_IN", lineIn);
                 MainForm form = s.Start();
-                form.Get<ComboBox>("cboSampleRate").SelectedIndex = 2;
-                form.Get<ComboBox>("cboBitDepth").SelectedIndex = 1;
 
+                // A first run records at 16000 Hz, 16-bit.
                 Session.Press(form.Get<Button>("btnStartRecordAudio"));
                 Assert.True(form.Get<bool>("IsRecording"));
-                Session.Pump(1000);
+                Session.Wait(() => form.Get<WaveFileWriter>("writer").Length >= 32000, 10);
                 Session.Press(form.Get<Button>("btnStopRecordAudio"));
                 Session.Wait(() => form.Get<WaveFileWriter>("writer") == null, 5);
 
                 string recording = Path.Combine(Session.AppFolder, "Recordings", form.Get<string>("CurrentAudioFilename"));
                 short[] samples = Tone.Read(recording, out WaveFormat format);
                 Assert.Equal(new WaveFormat(16000, 16, 1), format);
-                Assert.InRange(samples.Length, 8000, 24000);
+                Assert.True(samples.Length >= 16000);
                 // The line-in's 10000 peak times the gain of 1.6.
                 Assert.InRange(samples.Max(), 15900, 16000);
                 Assert.False(form.Get<bool>("IsRecording"));
+
+                // 8-bit: the tone scaled by the gain (16000 / 256), then a pause once the line-in
+                // has been silent for over a second.
+                Environment.SetEnvironmentVariable("SCANCRAFT_LINE_IN", Tone.Write(Path.Combine(s.Folder, "short.wav"), 16000, 10000, 1));
+                form.Get<ComboBox>("cboBitDepth").SelectedIndex = 0;
+                Session.Press(form.Get<Button>("btnStartRecordAudio"));
+                Session.Wait(() => form.Get<bool>("IsRecordingPaused"), 15);
+                Session.Press(form.Get<Button>("btnStopRecordAudio"));
+                Session.Wait(() => form.Get<WaveFileWriter>("writer") == null, 5);
+                samples = Tone.Read(Path.Combine(Session.AppFolder, "Recordings", form.Get<string>("CurrentAudioFilename")), out format);
+                Assert.Equal(new WaveFormat(16000, 8, 1), format);
+                Assert.InRange(samples.Max(), 60, 63);
 
                 List<string> listed = null;
                 s.Answers["Recordings"] = dialog =>
@@ -368,13 +393,16 @@ namespace Scancraft.Tests
             Session.Run(s =>
             {
                 MainForm form = s.Start();
+                // Scancraft.exe keeps its settings in this file; in the tests they are the test host's.
+                string settings = Path.Combine(Session.AppFolder, "Scancraft.exe.config");
+                File.Copy(System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).FilePath, settings, true);
                 string zip = Path.Combine(s.Folder, "backup.zip");
                 s.Answers["Create Scanner Backup"] = Session.SaveAs(zip);
                 Session.Press(form.Get<Button>("btnBackup"));
 
                 using (ZipArchive archive = ZipFile.OpenRead(zip))
                 {
-                    Assert.Equal(new[] { "AircraftTerms.json", "Backup Info.txt", "Channel Backup.txt", "EULA.txt", "MarineTerms.json", "RadioTerms.json", "Scancraft.db" },
+                    Assert.Equal(new[] { "AircraftTerms.json", "Backup Info.txt", "Channel Backup.txt", "EULA.txt", "MarineTerms.json", "RadioTerms.json", "Scancraft.db", "Scancraft.exe.config" },
                         archive.Entries.Select(e => e.FullName).OrderBy(n => n, StringComparer.Ordinal));
                     using (var reader = new StreamReader(archive.GetEntry("Channel Backup.txt").Open()))
                     {
@@ -383,6 +411,7 @@ namespace Scancraft.Tests
                 }
                 Assert.True(form.Get<Button>("btnViewBackup").Enabled);
                 Assert.Equal(s.Folder, form.Get<string>("LastBackupLocation"));
+                File.Delete(settings);
                 s.Close(form);
             });
         }

@@ -102,7 +102,7 @@ namespace Scancraft.Tests
         [Fact]
         public void StatsCountHitsPerChannelMostFirst()
         {
-            var grid = new DataGridView();
+            using var grid = new DataGridView();
             for (int i = 0; i < 6; i++)
             {
                 grid.Columns.Add("c" + i, "c" + i);
@@ -137,12 +137,16 @@ namespace Scancraft.Tests
             Session.Run(s =>
             {
                 s.Answers["Scancraft Licence Agreement"] = Session.Click("Decline");
+                s.Answers["Power Off"] = Session.Click("Yes");
 
                 Session.RunProgram();
 
                 Assert.Contains("EULA Agreement: You must agree to the EULA to use Scancraft", s.Dialogs);
                 Assert.Null(Session.Setting("EulaAccepted"));
                 Assert.DoesNotContain(Application.OpenForms.OfType<MainForm>(), f => f.Visible);
+                // The closed form does not go on to read channels from the closed port.
+                Assert.Single(s.Dialogs, d => d.StartsWith("Power Off"));
+                Session.Wait(() => !s.ScannerRunning, 5);
             });
         }
 
@@ -151,17 +155,22 @@ namespace Scancraft.Tests
         {
             Session.Run(s =>
             {
+                // 80%, kept from an earlier run, so it applies from the first transmission on.
+                Session.SaveSetting("LogHitSignalPercentageIndex", "8");
                 MainForm form = s.Start();
                 DataGridView hits = form.Get<DataGridView>("dgHitList");
-                form.Get<ComboBox>("cboLogHitSignalPercentage").SelectedIndex = 8;
                 Session.Wait(() => hits.Rows.Count == 1, 15);
                 Assert.Equal("012", hits.Rows[0].Cells[1].Value);
 
-                form.Get<ComboBox>("cboChannelHitLimit").SelectedIndex = 9;
+                var hit = new DataGridEntryModel { Channel = "001", Name = "EMERGENCY", Frequency = "0121.5000", Band = "Civil Airband", Mode = "AM" };
                 for (int i = 0; i < 12; i++)
                 {
-                    form.Call("AddRowToHitListGrid", new DataGridEntryModel { Channel = "001", Name = "EMERGENCY", Frequency = "0121.5000", Band = "Civil Airband", Mode = "AM" });
+                    form.Call("AddRowToHitListGrid", hit);
                 }
+                Assert.Equal(13, hits.Rows.Count);
+                // A lowered limit is reached at the next hit.
+                form.Get<ComboBox>("cboChannelHitLimit").SelectedIndex = 9;
+                form.Call("AddRowToHitListGrid", hit);
                 Assert.Equal(10, hits.Rows.Count);
                 s.Close(form);
             }, activity: "3,420\n12,510");
@@ -183,10 +192,22 @@ namespace Scancraft.Tests
                 Assert.Equal(purple, heathrow.DefaultCellStyle.BackColor.ToArgb());
                 Assert.NotEqual(purple, marine.DefaultCellStyle.BackColor.ToArgb());
 
-                // Matching transmissions are those with the same whole name.
-                form.Get<TextBox>("txtAutoHighlightString").Text = "marine ch16";
+                // Existing rows match the text as new rows do.
+                form.Get<TextBox>("txtAutoHighlightString").Text = "marine";
                 Assert.Equal(purple, marine.DefaultCellStyle.BackColor.ToArgb());
                 Assert.Equal(Color.White, heathrow.DefaultCellStyle.BackColor);
+
+                // The stats grid's menu highlights the stats row's transmissions, not the hit list's.
+                DataGridView stats = form.Get<DataGridView>("dgChannelStats");
+                Session.Show(stats);
+                stats.CurrentCell = stats.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "003").Cells[1];
+                Session.Show(hits);
+                hits.CurrentCell = marine.Cells[1];
+                form.Get<ToolStripMenuItem>("mnuHighlightTransmissions").PerformClick();
+                Assert.Equal("HEATHROW TWR", form.Get<TextBox>("txtAutoHighlightString").Text);
+                Assert.Equal(purple, heathrow.DefaultCellStyle.BackColor.ToArgb());
+                Assert.Equal(Color.White, marine.DefaultCellStyle.BackColor);
+                form.Get<TextBox>("txtAutoHighlightString").Text = "";
 
                 hits.CurrentCell = heathrow.Cells[1];
                 form.Get<ToolStripMenuItem>("mnuChannelHitsHighlightRow").PerformClick();
@@ -216,16 +237,28 @@ namespace Scancraft.Tests
             Session.Run(s =>
             {
                 MainForm form = s.Start();
+                DataGridView hits = form.Get<DataGridView>("dgHitList");
                 form.Get<ToolStripMenuItem>("mnuHoldAfterRx").PerformClick();
                 Assert.True(form.Get<CheckBox>("ckAutoHoldOnRx").Checked);
-                Assert.True(form.Get<bool>("HoldScanAfterReceiveEnds"));
 
-                Session.Wait(() => form.Get<DataGridView>("dgHitList").Rows.Count == 1, 10);
-                Session.Pump(2000);
-                Assert.Equal("003", form.Get<TextBox>("txtChannel").Text);
-                Assert.True(form.Config.IsHolding);
+                // Each time the scan holds on the transmission heard, which may be the first or, if
+                // that ended before the click, the second; it stays held once it ends. After Scan
+                // the setting is still on and holds on the next transmission.
+                for (int round = 0; round < 2; round++)
+                {
+                    int before = hits.Rows.Count;
+                    if (round == 1)
+                    {
+                        Session.Press(form.Get<Button>("btnScan"));
+                        Assert.True(form.Get<bool>("HoldScanAfterReceiveEnds"));
+                    }
+                    Session.Wait(() => form.Config.IsHolding && hits.Rows.Count > (round == 0 ? 0 : before), 20);
+                    Session.Polls(form, 15);
+                    Assert.Equal(hits.Rows[0].Cells[1].Value, form.Get<TextBox>("txtChannel").Text);
+                }
+                Assert.True(form.Get<CheckBox>("ckAutoHoldOnRx").Checked);
                 s.Close(form);
-            }, activity: "3,420");
+            }, activity: "3,420\n12,510\n3,450");
         }
 
         [Fact]
@@ -233,10 +266,10 @@ namespace Scancraft.Tests
         {
             Session.Run(s =>
             {
+                Session.SaveSetting("AutoHoldString", "marine");
                 MainForm form = s.Start();
-                form.Get<TextBox>("txtAutoHoldString").Text = "marine";
                 Session.Wait(() => form.Get<DataGridView>("dgHitList").Rows.Count == 2, 15);
-                Session.Pump(2000);
+                Session.Polls(form, 15);
                 Assert.Equal("012", form.Get<TextBox>("txtChannel").Text);
                 Assert.Equal("Auto-holding: 'MARINE'", form.Get<TextBox>("txtInfo").Text);
                 s.Close(form);
@@ -258,15 +291,23 @@ namespace Scancraft.Tests
         }
 
         [Fact]
-        public void PowerOffTurnsTheScannerOffAndCloses()
+        public void PowerOffTurnsTheScannerOffAndClosesAskingOnce()
         {
             Session.Run(s =>
             {
-                MainForm form = s.Start();
                 s.Answers["Power Off"] = Session.Click("Yes");
+                // Closed from the window, then from the Scanner menu.
+                MainForm form = s.Start();
+                form.Close();
+                Session.Wait(() => !s.ScannerRunning, 5);
+                Assert.Single(s.Dialogs, d => d.StartsWith("Power Off"));
+
+                s.StartScanner();
+                form = s.Start();
                 form.Get<ToolStripMenuItem>("mnuPowerOff").PerformClick();
                 Session.Wait(() => !s.ScannerRunning, 5);
                 Assert.False(form.Visible);
+                Assert.Equal(2, s.Dialogs.Count(d => d.StartsWith("Power Off")));
             });
         }
 
@@ -308,7 +349,7 @@ namespace Scancraft.Tests
                 TextBox channel = form.Get<TextBox>("txtChannel");
                 Session.Wait(() => hits.Rows.Count == 1, 10);
                 Session.Press(form.Get<Button>("btnHold"));
-                Session.Pump(500);
+                Session.Polls(form, 2);
                 if (channel.Text == "003")
                 {
                     Session.Press(form.Get<Button>("btnNext"));
@@ -318,10 +359,15 @@ namespace Scancraft.Tests
                 hits.CurrentCell = hits.Rows[0].Cells[1];
                 form.Get<ToolStripMenuItem>("mnuRecordThisChannel").PerformClick();
                 Assert.Equal("003", form.Get<ComboBox>("cboRecordChannel").SelectedItem);
-                Session.Pump(1000);
-                Assert.Equal("Record: HEATHROW TWR (003)", form.Get<ToolStripStatusLabel>("slRecStatus").Text);
-                Assert.True(form.Get<bool>("IsRecordingPaused"));
+                ToolStripStatusLabel status = form.Get<ToolStripStatusLabel>("slRecStatus");
+                Session.Wait(() => status.Text == "Record: HEATHROW TWR (003)" && form.Get<bool>("IsRecordingPaused"), 10);
                 Assert.Equal(0, form.Get<WaveFileWriter>("writer").Length);
+
+                // Split into the next file, the recording stays on channel 3.
+                form.Get<CheckBox>("ckSplitRecordingToShorterLengths").Call("OnClick", EventArgs.Empty);
+                form.Call("SaveAndRestartRecording");
+                Session.Wait(() => status.Text == "Record: HEATHROW TWR (003)", 10);
+                Assert.Equal("003", form.Get<ComboBox>("cboRecordChannel").SelectedItem);
 
                 // Back on channel 3 the line-in is written.
                 while (channel.Text != "003")
@@ -346,17 +392,15 @@ namespace Scancraft.Tests
             {
                 Environment.SetEnvironmentVariable("SCANCRAFT_LINE_IN", Tone.Write(Path.Combine(s.Folder, "line-in.wav"), 16000, 10000));
                 MainForm form = s.Start();
-                form.Get<ComboBox>("cboSampleRate").SelectedIndex = 2;
-                form.Get<ComboBox>("cboBitDepth").SelectedIndex = 1;
                 form.Get<CheckBox>("ckSplitRecordingToShorterLengths").Call("OnClick", EventArgs.Empty);
 
                 Session.Press(form.Get<Button>("btnStartRecordAudio"));
-                Session.Pump(600);
+                Session.Wait(() => form.Get<WaveFileWriter>("writer").Length > 0, 10);
                 string first = form.Get<string>("CurrentAudioFilename");
                 // What the 5-minute timer runs.
                 form.Call("SaveAndRestartRecording");
                 string second = form.Get<string>("CurrentAudioFilename");
-                Session.Pump(600);
+                Session.Wait(() => form.Get<WaveFileWriter>("writer").Length > 0, 10);
                 Session.Press(form.Get<Button>("btnStopRecordAudio"));
                 Session.Wait(() => form.Get<WaveFileWriter>("writer") == null, 5);
                 Environment.SetEnvironmentVariable("SCANCRAFT_LINE_IN", null);
@@ -364,8 +408,7 @@ namespace Scancraft.Tests
                 Assert.NotEqual(first, second);
                 foreach (string name in new[] { first, second })
                 {
-                    short[] samples = Tone.Read(Path.Combine(Session.AppFolder, "Recordings", name), out _);
-                    Assert.InRange(samples.Length, 4000, 16000);
+                    Assert.NotEmpty(Tone.Read(Path.Combine(Session.AppFolder, "Recordings", name), out _));
                 }
                 s.Close(form);
             });

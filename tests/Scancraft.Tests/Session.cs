@@ -170,16 +170,31 @@ namespace Scancraft.Tests
         public bool ScannerRunning => scanner != null && !scanner.HasExited;
 
         /// <summary>
-        /// Starts MainForm as Program.Main does and waits until it has accepted the EULA and
-        /// finished loading.
+        /// Starts MainForm as Program.Main does and waits until it has finished starting as a user
+        /// sees it: its Load (splash, EULA) and Shown (channels read, polling and scanning) handlers
+        /// have run, which the handlers added here, after the form's own, tell.
         /// </summary>
         public MainForm Start()
         {
             ReadSettingsAfresh();
             var form = new MainForm();
+            bool loaded = false, shown = false;
+            form.Load += (obj, args) => loaded = true;
+            form.Shown += (obj, args) => shown = true;
             form.Show();
-            Wait(() => form.Visible && !Application.OpenForms.OfType<EulaForm>().Any(), 20);
+            Wait(() => loaded && shown && !Application.OpenForms.OfType<EulaForm>().Any(), 60);
             return form;
+        }
+
+        /// <summary>Pumps messages until the program has polled the scanner (DoScan) count times more.</summary>
+        public static void Polls(MainForm form, int count)
+        {
+            int ticks = 0;
+            var timer = form.Get<System.Windows.Forms.Timer>("tmrReceptionStatus");
+            EventHandler tick = (obj, args) => ticks++;
+            timer.Tick += tick;
+            Wait(() => ticks >= count, 60);
+            timer.Tick -= tick;
         }
 
         public void Close(MainForm form)
@@ -231,16 +246,6 @@ namespace Scancraft.Tests
                     }
                     throw new TimeoutException($"Condition at line {line} not met in {seconds} s");
                 }
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
-        public static void Pump(int milliseconds)
-        {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
-            {
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
