@@ -642,13 +642,7 @@ namespace Scancraft
 
         private void AddRowToHitListGrid(DataGridEntryModel model)
         {
-            bool autoHighlight = false;
-            // An empty filter highlights nothing. Otherwise the match is a case-insensitive
-            // substring of the channel name.
-            if (txtAutoHighlightString.Text.Trim().Length > 0)
-            {
-                autoHighlight = model.Name.Trim().ToUpper().Contains(txtAutoHighlightString.Text.Trim().ToUpper());
-            }
+            bool autoHighlight = IsHighlightMatch(model.Name, txtAutoHighlightString.Text);
 
             // Rows are dropped from the end until the new one fits ChannelHitLimit, so a lowered
             // limit is reached at the next hit. The grid is re-sorted newest first at the end of
@@ -749,6 +743,15 @@ namespace Scancraft
             }
         }
 
+        /// <summary>
+        /// An empty filter highlights nothing. Otherwise the match is a case-insensitive substring
+        /// of the channel name.
+        /// </summary>
+        private static bool IsHighlightMatch(string channelName, string filter)
+        {
+            return filter.Trim().Length > 0 && channelName.Trim().ToUpper().Contains(filter.Trim().ToUpper());
+        }
+
         private void HighlightAllMatchingRows(string alphaTag)
         {
             //reset all
@@ -757,9 +760,9 @@ namespace Scancraft
             //highlight all rows matching
             foreach (DataGridViewRow row in dgHitList.Rows)
             {
-                // A case-insensitive substring of the name, as new rows are matched in
-                // AddRowToHitListGrid. The reset above also clears the DarkRed hold row.
-                if (alphaTag.Trim().Length > 0 && (row.Cells[2].Value?.ToString() ?? "").Trim().ToUpper().Contains(alphaTag.Trim().ToUpper()))
+                // Matched as new rows are in AddRowToHitListGrid. The reset above also clears the
+                // DarkRed hold row.
+                if (IsHighlightMatch(row.Cells[2].Value?.ToString() ?? "", alphaTag))
                 {
                     dgHitList.Rows[row.Index].DefaultCellStyle.BackColor = Color.FromArgb(102, 51, 153);
                     dgHitList.Rows[row.Index].DefaultCellStyle.ForeColor = Color.White;
