@@ -124,6 +124,9 @@ namespace Scancraft
                 if (dg.CurrentRow == null || dg.Rows.Count > 0)
                 {
                     dg.Rows[0].Selected = true;
+                    // Selecting a row does not make it current, so a grid with no current row
+                    // starts from its first.
+                    dg.CurrentCell ??= dg.Rows[0].Cells[2];
                     if (dg.CurrentRow.Cells[2] != null)
                     {
                         txtAutoHighlightString.Text = dg.CurrentRow.Cells[2].Value.ToString().Trim();
@@ -759,8 +762,8 @@ namespace Scancraft
                 StopRecording();
             }
             TogglePolling(false, false);
-            ClosePort();
             SendCommand("POF");
+            ClosePort();
             // Close raises FormClosing, which does not ask again.
             PoweredOff = true;
             Close();

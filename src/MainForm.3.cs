@@ -120,50 +120,56 @@ namespace Scancraft
 
             Hold(false);
             // PRG puts the scanner in program mode for the CIN reads, and EPG after the loop
-            // leaves it. Nothing between them catches an exception.
-            SendCommand("PRG");
-
-            dgChannelList.Rows.Clear();
-
-            for (int i = 1; i < 501; i++)
+            // leaves it. A reply that cannot be read throws out of the loop; the scanner still
+            // leaves program mode and polling and the controls come back before it goes on up.
+            try
             {
-                spProgress.Value = spProgress.Value + 1;
-                var response = SendCommand($"CIN,{i}");
-                string[] chunks = response.Split(',');
-                // Field 1 is the channel number, padded to three digits, so "7" becomes "007". A
-                // response with fewer than five fields throws out of the loop.
-                CurrentChannel = chunks[1].Trim().PadLeft(3, '0');
+                SendCommand("PRG");
 
-                AddRowToChannelGrid(new DataGridEntryModel
+                dgChannelList.Rows.Clear();
+
+                for (int i = 1; i < 501; i++)
                 {
-                    Channel = CurrentChannel,
-                    Name = chunks[2].Trim(),
-                    Frequency = FrequencyService.ConvertToMHz(chunks[3].Trim()),
-                    Mode = chunks[4].Trim().ToUpper()
-                });
+                    spProgress.Value = spProgress.Value + 1;
+                    var response = SendCommand($"CIN,{i}");
+                    string[] chunks = response.Split(',');
+                    // Field 1 is the channel number, padded to three digits, so "7" becomes "007". A
+                    // response with fewer than five fields throws out of the loop.
+                    CurrentChannel = chunks[1].Trim().PadLeft(3, '0');
 
-                channelList.AppendLine(response);
-                ShowStatus("Reading channel: " + CurrentChannel);
-                // The loop runs on the UI thread. This lets the progress bar and status text
-                // repaint between serial round trips.
-                Application.DoEvents();
+                    AddRowToChannelGrid(new DataGridEntryModel
+                    {
+                        Channel = CurrentChannel,
+                        Name = chunks[2].Trim(),
+                        Frequency = FrequencyService.ConvertToMHz(chunks[3].Trim()),
+                        Mode = chunks[4].Trim().ToUpper()
+                    });
 
+                    channelList.AppendLine(response);
+                    ShowStatus("Reading channel: " + CurrentChannel);
+                    // The loop runs on the UI thread. This lets the progress bar and status text
+                    // repaint between serial round trips.
+                    Application.DoEvents();
+
+                }
             }
+            finally
+            {
+                SendCommand("EPG");
 
-            SendCommand("EPG");
+                spProgress.Value = 0;
 
-            spProgress.Value = 0;
-
-            TogglePolling(true, true);
-            Scan();
-            ShowStatus("Ready");
-            // Enabling all controls also enables the stop-recording button. The next lines must
-            // come after it to put the recording buttons back to the not-recording state.
-            UiControlsAvailable(true);
-            btnStartRecordAudio.Enabled = true;
-            btnStopRecordAudio.Enabled = false;
-            btnOpenAudioFolder.Enabled = true;
-            txtRecordingInfo.Text = "NOT RECORDING";
+                TogglePolling(true, true);
+                Scan();
+                ShowStatus("Ready");
+                // Enabling all controls also enables the stop-recording button. The next lines must
+                // come after it to put the recording buttons back to the not-recording state.
+                UiControlsAvailable(true);
+                btnStartRecordAudio.Enabled = true;
+                btnStopRecordAudio.Enabled = false;
+                btnOpenAudioFolder.Enabled = true;
+                txtRecordingInfo.Text = "NOT RECORDING";
+            }
             // Keeps the raw CIN responses, one per line, in read order.
             ChannelListAsString = channelList.ToString();
             ChannelsRead = true;

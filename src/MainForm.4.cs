@@ -271,7 +271,7 @@ namespace Scancraft
             if (cboSampleRate.SelectedIndex == 0) return 8000;
             if (cboSampleRate.SelectedIndex == 1) return 11025;
             if (cboSampleRate.SelectedIndex == 2) return 16000;
-            if (cboSampleRate.SelectedIndex == 3) return 41000;
+            if (cboSampleRate.SelectedIndex == 3) return 44100;
             // Any other index falls back to 16000 Hz.
             return 16000;
         }
@@ -297,9 +297,12 @@ namespace Scancraft
                 string recordChannelName = SelectedRecordChannelName;
                 StopRecording();
                 Thread.Sleep(1000);
-                // Runs the stopped recording's RecordingStopped handlers, which close its file, before
-                // StartRecording replaces the writer they dispose.
-                Application.DoEvents();
+                // Runs the stopped recording's RecordingStopped handlers, which close its file and
+                // clear the writer, before StartRecording replaces the writer they dispose.
+                while (writer != null)
+                {
+                    Application.DoEvents();
+                }
                 cboRecordChannel.SelectedIndex = recordChannelIndex;
                 SelectedRecordChannelName = recordChannelName;
                 StartRecording();

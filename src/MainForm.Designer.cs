@@ -1796,7 +1796,7 @@ namespace Scancraft
             "8000 - Basic Telephone Quality",
             "11025 - Better Telephone Quality (good for voice)",
             "16000 - Good Quality",
-            "41000 - CD Quality"});
+            "44100 - CD Quality"});
             this.cboSampleRate.Location = new System.Drawing.Point(425, 133);
             this.cboSampleRate.Name = "cboSampleRate";
             this.cboSampleRate.Size = new System.Drawing.Size(392, 25);

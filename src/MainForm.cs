@@ -476,7 +476,6 @@ namespace Scancraft
             mnuChannelHitsClearAutoHold.Click += (obj, args) =>
             {
                 txtAutoHoldString.Text = "";
-                txtAutoHighlightString.Text = "";
                 mnuChannelHitsClearAutoHold.Enabled = false;
 
                 ResetAutoHoldOnChannelColours();

@@ -87,6 +87,21 @@ namespace Scancraft.Tests
                 Assert.Equal(new object[] { "003", "HEATHROW TWR", "0118.5000", "AM" }, channels.Rows[2].Cells.Cast<DataGridViewCell>().Skip(1).Select(c => c.Value));
                 Assert.Equal(new object[] { "002", "", "0000.0000", "AUTO" }, channels.Rows[1].Cells.Cast<DataGridViewCell>().Skip(1).Select(c => c.Value));
                 Assert.StartsWith("CIN,1,EMERGENCY,01215000,AM", form.Get<string>("ChannelListAsString"));
+
+                // The scanner leaves program mode part way through a read, so a CIN reply is "ERR":
+                // the read ends and polling and the controls come back.
+                var leaveProgramMode = new System.Windows.Forms.Timer { Interval = 10, Enabled = true };
+                leaveProgramMode.Tick += (obj, args) =>
+                {
+                    if (form.Get<ToolStripProgressBar>("spProgress").Value > 10)
+                    {
+                        leaveProgramMode.Stop();
+                        form.Call("SendCommand", "EPG");
+                    }
+                };
+                Assert.Throws<IndexOutOfRangeException>(() => form.Get<ToolStripMenuItem>("mnuReadChannels").PerformClick());
+                Assert.True(form.Get<ToolStripMenuItem>("mnuReadChannels").Enabled);
+                Session.Polls(form, 2);
                 s.Close(form);
             });
         }
