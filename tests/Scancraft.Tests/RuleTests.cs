@@ -398,10 +398,8 @@ namespace Scancraft.Tests
                 Session.Wait(() => form.Get<WaveFileWriter>("writer").Length > 0, 10);
                 string first = form.Get<string>("CurrentAudioFilename");
                 // A line-in slow to stop: it ends, and posts its stopped event, after the program's
-                // one-second wait.
-                bool slow = false;
-                form.Get<WaveInEvent>("waveIn").DataAvailable += (obj, args) => Thread.Sleep(slow ? 2000 : 0);
-                slow = true;
+                // one-second wait. Nothing is pumped before the stop, so no buffer is slowed earlier.
+                form.Get<WaveInEvent>("waveIn").DataAvailable += (obj, args) => Thread.Sleep(2000);
                 // What the 5-minute timer runs.
                 form.Call("SaveAndRestartRecording");
                 string second = form.Get<string>("CurrentAudioFilename");
