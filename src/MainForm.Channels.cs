@@ -407,7 +407,7 @@ namespace Scancraft
             }
         }
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void btnBank1_Click(object sender, EventArgs e)
         {
             // The bank number goes to ToggleBankAvailability first. Then the local flag flips, and
             // the button turns green when the bank is enabled and dark gray when it is not. Bank
@@ -485,7 +485,7 @@ namespace Scancraft
             }
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void btnBank6_Click(object sender, EventArgs e)
         {
             ToggleBankAvailability(6);
             if (!ChannelBanks.Bank6Enabled)
@@ -500,7 +500,7 @@ namespace Scancraft
             }
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnBank7_Click(object sender, EventArgs e)
         {
             ToggleBankAvailability(7);
             if (!ChannelBanks.Bank7Enabled)

@@ -2557,7 +2557,7 @@ namespace Scancraft
             this.btnBank6.TabIndex = 25;
             this.btnBank6.Text = "6";
             this.btnBank6.UseVisualStyleBackColor = false;
-            this.btnBank6.Click += new System.EventHandler(this.button5_Click);
+            this.btnBank6.Click += new System.EventHandler(this.btnBank6_Click);
             // 
             // btnBank0
             // 
@@ -2579,7 +2579,7 @@ namespace Scancraft
             this.btnBank1.TabIndex = 20;
             this.btnBank1.Text = "1";
             this.btnBank1.UseVisualStyleBackColor = false;
-            this.btnBank1.Click += new System.EventHandler(this.button1_Click_2);
+            this.btnBank1.Click += new System.EventHandler(this.btnBank1_Click);
             // 
             // btnHold
             // 
@@ -2604,7 +2604,7 @@ namespace Scancraft
             this.btnBank7.TabIndex = 26;
             this.btnBank7.Text = "7";
             this.btnBank7.UseVisualStyleBackColor = false;
-            this.btnBank7.Click += new System.EventHandler(this.button4_Click);
+            this.btnBank7.Click += new System.EventHandler(this.btnBank7_Click);
             // 
             // btnBank9
             // 
@@ -3021,8 +3021,8 @@ namespace Scancraft
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Scancraft - Uniden Scanning Station";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.Shown += new System.EventHandler(this.Form1_Shown);
+            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Shown += new System.EventHandler(this.MainForm_Shown);
             this.CoverPanel.ResumeLayout(false);
             this.panel2.ResumeLayout(false);
             this.tcMain.ResumeLayout(false);

@@ -635,7 +635,7 @@ namespace Scancraft
         }
 #endif
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             Visible = false;
             Application.DoEvents();
@@ -662,7 +662,7 @@ namespace Scancraft
             CheckEulaAccepted();
         }
 
-        private void Form1_Shown(object sender, EventArgs e)
+        private void MainForm_Shown(object sender, EventArgs e)
         {
             // Mono raises Shown again after a declined licence has closed the form; the scanner is
             // not started then.
