@@ -301,8 +301,8 @@ namespace Scancraft
             bool exportExtraData = false;
             if (dgHitList.Rows.Count == 0) { return; }
 
-            DialogResult dg = MessageBox.Show("Do you want to include all additional data (such as squelch, signal, date, time etc.) with this export?", "Export Additional Params", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (dg == DialogResult.Yes)
+            DialogResult answer = MessageBox.Show("Do you want to include all additional data (such as squelch, signal, date, time etc.) with this export?", "Export Additional Params", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (answer == DialogResult.Yes)
             {
                 exportExtraData = true;
             }

@@ -318,8 +318,8 @@ namespace Scancraft
             {
                 if (!row.IsNewRow)
                 {
-                    var frequency = row.Cells[2].Value?.ToString().Trim() ?? "";
-                    var modulation = row.Cells[3].Value?.ToString().Trim() ?? "";
+                    var channelName = row.Cells[2].Value?.ToString().Trim() ?? "";
+                    var frequency = row.Cells[3].Value?.ToString().Trim() ?? "";
 
                     // Rows whose hit count is not an integer are left out of the chart.
                     if (int.TryParse(row.Cells[6].Value?.ToString().Trim(), out var hits))
@@ -330,7 +330,7 @@ namespace Scancraft
                             YValues = [
                                             hits
                                     ],
-                            AxisLabel = $"{frequency} ({modulation} MHz)"
+                            AxisLabel = $"{channelName} ({frequency} MHz)"
                         });
                     }
                 }

@@ -620,9 +620,9 @@ namespace Scancraft
                     UpdateScannerScreenInfo("Auto-holding: '" + txtAutoHoldString.Text.ToUpper().Trim() + "'");
                 }
                 slSignalStrength.Text = $"Signal RSSI: {receptionStatus.SignalStrengthValue}.  Percent: {receptionStatus.SignalStrengthPercentage}%";
-                // Logs a hit once per transmission. _lastHeldChannel blocks repeat rows while the
-                // same channel stays active. Non-numeric channel labels are never logged.
-                if (_lastHeldChannel != scannerStatus.Channel && IsNumeric(scannerStatus.Channel))
+                // Logs a hit once per transmission. _lastReceivedChannel blocks repeat rows while
+                // the same channel stays active. Non-numeric channel labels are never logged.
+                if (_lastReceivedChannel != scannerStatus.Channel && IsNumeric(scannerStatus.Channel))
                 {
                     // Hits below the minimum signal percentage are not logged, but the channel is
                     // still marked so it is not rechecked during this transmission.
@@ -640,7 +640,7 @@ namespace Scancraft
                         });
                         slLastChannelHit.Text = $"Last Received: {receptionStatus.AlphaTag} (Ch {scannerStatus.Channel})";
                     }
-                    _lastHeldChannel = scannerStatus.Channel;
+                    _lastReceivedChannel = scannerStatus.Channel;
                 }
             }
             else
@@ -649,7 +649,7 @@ namespace Scancraft
                 ShowSignalStrength(0);
                 // Reset when the signal drops, so the next transmission on the same channel is
                 // logged again.
-                _lastHeldChannel = null;
+                _lastReceivedChannel = null;
             }
             Config.ScanningInitialised = true;
         }

@@ -51,7 +51,7 @@ namespace Scancraft
         private bool IsReceivingSignal;
         private bool HoldScanAfterReceiveEnds;
         private bool PoweredOff;
-        private string _lastHeldChannel;
+        private string _lastReceivedChannel;
         private int MinSignalStrengthPercentageForHold;
 
         // Audio recording
@@ -835,31 +835,31 @@ namespace Scancraft
 
             if (Directory.Exists(backupFolder))
             {
-                string dtSourcePath = $"{FileService.GetApplicationFolder()}\\Scancraft.db";
-                string ceSourcePath = $"{FileService.GetApplicationFolder()}\\Scancraft.exe.config";
+                string databaseSourcePath = $"{FileService.GetApplicationFolder()}\\Scancraft.db";
+                string configSourcePath = $"{FileService.GetApplicationFolder()}\\Scancraft.exe.config";
                 string eulaSourcePath = $"{FileService.GetApplicationFolder()}\\EULA.txt";
-                string termsSourcePath = $"{FileService.GetApplicationFolder()}\\AircraftTerms.json";
+                string aircraftTermsSourcePath = $"{FileService.GetApplicationFolder()}\\AircraftTerms.json";
                 string marineTermsSourcePath = $"{FileService.GetApplicationFolder()}\\MarineTerms.json";
                 string radioTermsSourcePath = $"{FileService.GetApplicationFolder()}\\RadioTerms.json";
 
                 // Each source file is optional; any that are missing are left out of the backup
                 // without an error.
-                if (File.Exists(dtSourcePath))
+                if (File.Exists(databaseSourcePath))
                 {
                     UpdateBackupStatus("Copying database...", 12, Color.Black);
-                    File.Copy(dtSourcePath, backupFolder + $"\\Scancraft.db", true);
+                    File.Copy(databaseSourcePath, backupFolder + $"\\Scancraft.db", true);
                 }
 
-                if (File.Exists(ceSourcePath))
+                if (File.Exists(configSourcePath))
                 {
                     UpdateBackupStatus("Copying application config...", 12, Color.Black);
-                    File.Copy(ceSourcePath, backupFolder + $"\\Scancraft.exe.config", true);
+                    File.Copy(configSourcePath, backupFolder + $"\\Scancraft.exe.config", true);
                 }
 
-                if (File.Exists(termsSourcePath))
+                if (File.Exists(aircraftTermsSourcePath))
                 {
                     UpdateBackupStatus("Copying aircraft terminology...", 12, Color.Black);
-                    File.Copy(termsSourcePath, backupFolder + $"\\AircraftTerms.json", true);
+                    File.Copy(aircraftTermsSourcePath, backupFolder + $"\\AircraftTerms.json", true);
                 }
 
                 if (File.Exists(marineTermsSourcePath))
