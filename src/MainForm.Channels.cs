@@ -1,15 +1,8 @@
 using System.Text;
-using NAudio.Wave;
-using System.Media;
 using Scancraft.Models;
 using Scancraft.Services;
-using Timer = System.Windows.Forms.Timer;
 using System.Configuration;
-using Newtonsoft.Json;
 using System.ComponentModel;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Net.Mail;
-using System.Threading;
 
 namespace Scancraft
 {

@@ -1,19 +1,7 @@
-using CsvHelper;
-using CsvHelper.Configuration;
 using NAudio.Wave;
-using Newtonsoft.Json.Linq;
 using Scancraft.Services;
 using System.Configuration;
-using System.Diagnostics.CodeAnalysis;
-using System.Formats.Asn1;
-using System.IO.Ports;
-
-using System.Runtime.InteropServices;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Net.NetworkInformation;
-using System.Net.Mail;
-using Newtonsoft.Json;
-using System.Text.Json;
 
 namespace Scancraft
 {

@@ -1,19 +1,13 @@
-using CsvHelper;
-using Newtonsoft.Json;
 using NAudio.Wave;
-using NAudio.Dsp;
 using Scancraft.Models;
 using Scancraft.Services;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.IO.Compression;
 using System.IO.Ports;
-using System.Security.Cryptography;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Threading;
 
 namespace Scancraft
