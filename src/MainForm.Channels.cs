@@ -275,10 +275,9 @@ namespace Scancraft
                 }
 
                 var fileInfo = new FileInfo(save.FileName);
-                var fileService = new FileService();
                 // FileService.Write reports failure by returning false, so only then is the error
                 // shown and the success message skipped.
-                bool result = fileService.Write(fileInfo.DirectoryName, fileInfo.Name, output.ToString());
+                bool result = FileService.Write(fileInfo.DirectoryName, fileInfo.Name, output.ToString());
                 if (!result)
                 {
                     MessageBox.Show("Scancraft was unable to save the file to disk.", "Save Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -351,8 +350,7 @@ namespace Scancraft
                 }
 
                 var fileInfo = new FileInfo(save.FileName);
-                var fileService = new FileService();
-                bool result = fileService.Write(fileInfo.DirectoryName, fileInfo.Name, output.ToString());
+                bool result = FileService.Write(fileInfo.DirectoryName, fileInfo.Name, output.ToString());
                 if (!result)
                 {
                     MessageBox.Show("Scancraft was unable to save the file to disk.", "Export Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -365,11 +363,9 @@ namespace Scancraft
 
         private bool IsNumeric(string channelValue)
         {
-            int r;
             // Null, empty or non-integer text returns false. Values outside the Int32 range also
             // return false.
-            bool isInt = Int32.TryParse(channelValue, out r);
-            return isInt;
+            return Int32.TryParse(channelValue, out _);
         }
 
         private string GetChannelBank(string channelNo)
@@ -570,7 +566,7 @@ namespace Scancraft
             }
         }
 
-        private void SetLoadingScreen(string? message = null)
+        private void SetLoadingScreen(string message = null)
         {
             Application.DoEvents();
 
@@ -698,7 +694,7 @@ namespace Scancraft
                 // Row colour doubles as state here. RebeccaPurple marks a highlighted row and
                 // DarkRed marks the auto-hold row, and the code tests those colours to decide what
                 // to toggle or reset.
-                if (dgHitList.CurrentRow!.DefaultCellStyle.BackColor == Color.FromArgb(102, 51, 153))
+                if (dgHitList.CurrentRow.DefaultCellStyle.BackColor == Color.FromArgb(102, 51, 153))
                 {
                     dgHitList.CurrentRow.DefaultCellStyle.BackColor = Color.White;
                     dgHitList.CurrentRow.DefaultCellStyle.ForeColor = Color.Black;

@@ -7,7 +7,6 @@ namespace Scancraft
 {
     public partial class MainForm : Form
     {
-        #region global-variables
         private void LoadSettings()
         {
             // A write is made first so the exe configuration file exists before any setting is
@@ -357,7 +356,5 @@ namespace Scancraft
             }
             base.Dispose(disposing);
         }
-        #endregion
-
     }
 }
