@@ -11,11 +11,11 @@ using Xunit;
 namespace Scancraft.Tests
 {
     /// <summary>
-    /// One test a job of JOBS.md, driving MainForm and its dialogs against the scanner stand-in.
+    /// One test for each task a user does at the station, driving MainForm and its dialogs against
+    /// the scanner stand-in.
     /// </summary>
     public class JobTests
     {
-        // 1
         [Fact]
         public void StartShowsSplashAndEulaThenLoadsSettingsAndMakesFolders()
         {
@@ -55,7 +55,6 @@ namespace Scancraft.Tests
             });
         }
 
-        // 2
         [Fact]
         public void NoAnswerOpensSettingsAndRefreshConnectsOnTheChosenPort()
         {
@@ -75,7 +74,6 @@ namespace Scancraft.Tests
             }, connect: false);
         }
 
-        // 3
         [Fact]
         public void ConnectReadsAllFiveHundredChannels()
         {
@@ -106,7 +104,6 @@ namespace Scancraft.Tests
             });
         }
 
-        // 4
         [Fact]
         public void LiveDisplayShowsTheTransmissionBeingHeard()
         {
@@ -129,7 +126,6 @@ namespace Scancraft.Tests
             }, activity: "3,420");
         }
 
-        // 5
         [Fact]
         public void ScannerKeysHoldStepScanSwitchBanksAndSetLevels()
         {
@@ -172,7 +168,6 @@ namespace Scancraft.Tests
             });
         }
 
-        // 6
         [Fact]
         public void TransmissionsAreLoggedAsHitsNewestFirst()
         {
@@ -192,7 +187,6 @@ namespace Scancraft.Tests
             }, activity: "3,420\n12,510");
         }
 
-        // 7
         [Fact]
         public void StatisticsCountHitsAndChartTheTopChannels()
         {
@@ -219,7 +213,6 @@ namespace Scancraft.Tests
             }, activity: "3,420\n12,510\n3,480");
         }
 
-        // 8
         [Fact]
         public void ExportWritesCinLinesAndSessionStatsWritesCsv()
         {
@@ -254,7 +247,6 @@ namespace Scancraft.Tests
             }, activity: "3,420");
         }
 
-        // 9
         [Fact]
         public void IgnoredChannelsAreKeptListedAndPassedOverWhileScanning()
         {
@@ -296,7 +288,6 @@ namespace Scancraft.Tests
             }, activity: "3,420\n3,450\n12,510");
         }
 
-        // 10
         [Fact]
         public void JumpToTunesTheSelectedFrequency()
         {
@@ -315,7 +306,6 @@ namespace Scancraft.Tests
             });
         }
 
-        // 11
         [Fact]
         public void MapLocationsEditedInTheExplorerFillTheMapsMenu()
         {
@@ -351,7 +341,6 @@ namespace Scancraft.Tests
             });
         }
 
-        // 12
         [Fact]
         public void RecordingWritesTheLineInWithGain()
         {
@@ -401,7 +390,6 @@ namespace Scancraft.Tests
             });
         }
 
-        // 13
         [Fact]
         public void BackupZipsDatabaseTermsEulaInfoAndChannels()
         {
@@ -431,7 +419,6 @@ namespace Scancraft.Tests
             });
         }
 
-        // 14
         [Fact]
         public void TerminologyTreesFillAndRefresh()
         {
@@ -453,7 +440,6 @@ namespace Scancraft.Tests
             });
         }
 
-        // 15
         [Fact]
         public void ProgrammingAChannelIsReadBackIntoTheList()
         {
@@ -477,7 +463,6 @@ namespace Scancraft.Tests
             });
         }
 
-        // 16
         [Fact]
         public void SettingsAreKeptBetweenRuns()
         {
@@ -515,7 +500,6 @@ namespace Scancraft.Tests
             });
         }
 
-        // 17
         [Fact]
         public void AboutShowsTheVersion()
         {
